@@ -1,0 +1,5 @@
+public enum EChannelType
+{
+    Other,
+    GooglePlay
+}

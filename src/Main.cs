@@ -1,0 +1,4 @@
+public class Main : Singleton<Main>
+{
+    public EChannelType channelType;
+}
