@@ -34,9 +34,7 @@ public class GameCtrl : Singleton<GameCtrl>
         if (SDKManager.Instance.TT && TTSDK.Instance.IsRewardVideoReaday())
         {
             TTSDK.Instance.ShowRewardVideo(delegate{
-                // This is invoked without a null check, unlike the AdMob path, so it relies on the
-                // callback set above.
-                rewardVideoCallBack();
+                rewardVideoCallBack?.Invoke();
                 rewardVideoCallBack = null;
             });
         }
@@ -45,7 +43,7 @@ public class GameCtrl : Singleton<GameCtrl>
             if (GdtSDK.Instance.IsRewardVideoReady())
             {
                 GdtSDK.Instance.ShowRewardVideoAd(delegate {
-                    rewardVideoCallBack();
+                    rewardVideoCallBack?.Invoke();
                     rewardVideoCallBack = null;
 
                     UmengSDK.Instance.Event("RewardVideo_GDT");
@@ -74,9 +72,8 @@ public class GameCtrl : Singleton<GameCtrl>
                     switch (showResult)
                     {
                         case UnityEngine.Advertisements.ShowResult.Finished:
-                            // The field is not cleared here, so a later completed ad can pay this
-                            // same callback again.
-                            rewardVideoCallBack();
+                            rewardVideoCallBack?.Invoke();
+                            rewardVideoCallBack = null;
                             UmengSDK.Instance.Event("RewardVideo_UnityAds");
                             break;
                         // Skipping earns no reward and shows the same failure tip as a failed
@@ -164,7 +161,7 @@ public class GameCtrl : Singleton<GameCtrl>
         {
             return GdtSDK.Instance.IsRewardVideoReady();
         }
-        return false;
+        return (SDKManager.Instance.TT && TTSDK.Instance.IsRewardVideoReaday()) || (SDKManager.Instance.UnityAds && UnityAdsSDK.Instance.AdsIsReady());
     }
 
     public void ShowBanner()

@@ -52,4 +52,13 @@ public class RewardVideoTests : AdTest
         Assert.Equal(0, rewardsPaid);
         Assert.Contains("广告播放失败", output.ToString());
     }
+
+    [Fact]
+    public void UnityAdsFinishedWithNoCallbackDoesNotThrow()
+    {
+        TurnOn(false, true, false, true);
+        UnityAdsSDK.Instance.AdsIsReady();
+        GameCtrl.Instance.ShowRewardVideo(null);
+        Assert.Contains("Finished", output.ToString());
+    }
 }
